@@ -419,10 +419,12 @@ namespace IxreZa
 					if (dt.Rows.Count != 1)
 						this.labelResult.Text += "e";
 					this.buttonSpreadsheetMap.Enabled = true;
+					this.buttonMapColor.Enabled = true;
 				}
 				else
 				{
 					this.buttonSpreadsheetMap.Enabled = false;
+					this.buttonMapColor.Enabled = false;
 				}
 				// The search button stays disabled until a criterion changes, because ResetFund is
 				// what enables it again.
@@ -603,7 +605,7 @@ namespace IxreZa
 			}
 
 			// The list is reloaded afterwards and the edited unit stays selected.
-			this.NeueBestimmung(Connection.IdentificationUnitID());
+			this.NeueBestimmung(Connection.IdentificationUnitID(), (DataRowView)this.comboBoxNewIdent.SelectedItem, this.textBoxNewIdentNotes.Text);
 			this.Suchen(true);
 		}
 
@@ -626,22 +628,21 @@ namespace IxreZa
 			foreach (DataRowView r in this.listBoxTaxa.SelectedItems)
 			{
 				string UnitID = r["IdentificationUnitID"].ToString();
-				this.NeueBestimmung(UnitID);
+				this.NeueBestimmung(UnitID, (DataRowView)this.comboBoxNewIdent.SelectedItem, this.textBoxNewIdentNotes.Text);
 			}
 			this.Suchen(true);
 		}
 
-		private void NeueBestimmung(string UnitID)
+		private bool NeueBestimmung(string UnitID, DataRowView r, string UserNotes)
 		{
-			DataRowView r = (DataRowView)this.comboBoxNewIdent.SelectedItem;
 			string TaxonName = r["TaxonName"].ToString().Replace("'", "''");
 			string NameURI = r["NameURI"].ToString().Replace("'", "''");
 			// The fixed BestimmungsNotes text always comes first, and the user's note follows
 			// after "; ".
 			string Notes = this.BestimmungsNotes.Replace("'", "''");
-			if (this.textBoxNewIdentNotes.Text.Length > 0)
+			if (UserNotes.Length > 0)
 			{
-				Notes += "; " + this.textBoxNewIdentNotes.Text.Replace("'", "''");
+				Notes += "; " + UserNotes.Replace("'", "''");
 			}
 			string Person = this.textBoxNewIdentifier.Text;
 			string SQL = "DECLARE @UnitID int; set @UnitID =" + UnitID + "; " +
@@ -653,7 +654,7 @@ namespace IxreZa
 			", GETDATE(), DAY(GETDATE()), MONTH(GETDATE()), YEAR(GETDATE())" +
 			", '" + TaxonName + "', '" + NameURI + "', 'expert assignment'" +
 			", '" + Notes + "', '" + Person.Replace("'", "''") + "') ";
-			Connection.ExecuteSQL(SQL);
+			return Connection.ExecuteSQL(SQL);
 		}
 
 		#endregion
@@ -686,7 +687,7 @@ namespace IxreZa
 				return;
 			}
 
-			this.NeuerStatus(Connection.IdentificationUnitID());
+			this.NeuerStatus(Connection.IdentificationUnitID(), this.comboBoxStatusNeu.Text, this.textBoxStatusNeuNotes.Text);
 			this.Suchen(true);
 		}
 
@@ -707,7 +708,7 @@ namespace IxreZa
 			foreach (DataRowView r in this.listBoxTaxa.SelectedItems)
 			{
 				string UnitID = r["IdentificationUnitID"].ToString();
-				this.NeuerStatus(UnitID);
+				this.NeuerStatus(UnitID, this.comboBoxStatusNeu.Text, this.textBoxStatusNeuNotes.Text);
 			}
 			this.Suchen(true);
 		}
@@ -716,12 +717,12 @@ namespace IxreZa
 		/// Adds a status row for the given unit. The fixed StatusNotes text always comes first, and
 		/// the user's note follows after "; ".
 		/// </summary>
-		private void NeuerStatus(string UnitID)
+		private bool NeuerStatus(string UnitID, string Status, string UserNotes)
 		{
 			string Notes = this.StatusNotes;
-			if (this.textBoxStatusNeuNotes.Text.Length > 0)
+			if (UserNotes.Length > 0)
 			{
-				Notes += "; " + this.textBoxStatusNeuNotes.Text;
+				Notes += "; " + UserNotes;
 			}
 			// The next AnalysisNumber is the first character of the highest existing number, moved
 			// up by one. With no status, '1' is set and then raised to '2'. '3' becomes '4', '9'
@@ -733,9 +734,9 @@ namespace IxreZa
 			" if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; " +
 			"INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) " +
 			"VALUES(@ID, @UnitID, 2, @Nr" +
-			", N'" + this.comboBoxStatusNeu.Text.Replace("'", "''") + "', '" + Connection.UserName().Replace("'", "''") + "', convert(nvarchar(10), GETDATE(), 23)" +
+			", N'" + Status.Replace("'", "''") + "', '" + Connection.UserName().Replace("'", "''") + "', convert(nvarchar(10), GETDATE(), 23)" +
 			", N'" + Notes.Replace("'", "''") + "') ";
-			Connection.ExecuteSQL(SQL);
+			return Connection.ExecuteSQL(SQL);
 		}
 
 		#endregion
@@ -1066,12 +1067,14 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID().ToString() +
 		}
 
 		/// <summary>
-		/// This always returns false, so the callers never refresh the list.
+		/// Files the previous identification with status '-', enters the chosen taxon as the new
+		/// identification and then the chosen status. True only when all three succeeded.
 		/// </summary>
 		private bool FalscheBestimmungKorrigieren(string UnitID)
         {
-			MessageBox.Show("available in upcoming version");
-			return false;
+			return this.NeuerStatus(UnitID, "-", "")
+				&& this.NeueBestimmung(UnitID, (DataRowView)this.comboBoxFalscheBestimmungKorrigierenBestimmung.SelectedItem, this.textBoxFalscheBestimmungKorrigierenAnmerkungBestimmung.Text)
+				&& this.NeuerStatus(UnitID, this.comboBoxFalscheBestimmungKorrigierenStatus.Text, this.textBoxAnmerkungStatus.Text);
 		}
 
         #endregion

@@ -39,6 +39,7 @@ namespace IxreZa
                 && this.CopyData())
                 this.FillFund();
             this.initForm();
+            this.panelDialog.Visible = true;
         }
 
         /// <summary>
@@ -398,7 +399,8 @@ namespace IxreZa
 
         private void buttonOK_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("Wird mit kommender Version verfügbar");
+            // Everything in the copy is saved when it is entered, so OK only closes the dialog.
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

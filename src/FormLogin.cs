@@ -31,11 +31,13 @@ namespace IxreZa
 		}
 
 		/// <summary>
-		/// Shows why the last login failed, for the next try.
+		/// Shows why the last login failed, for the next try. Mono keeps the last DialogResult when
+		/// the dialog is shown again, so it is reset here.
 		/// </summary>
 		public void ShowError(string Message)
 		{
 			this.labelError.Text = Message;
+			this.DialogResult = DialogResult.None;
 		}
 	}
 }

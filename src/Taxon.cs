@@ -23,7 +23,7 @@ namespace IxreZa
 				foreach (DataRow R in Connection.Select("SELECT NameURI, TaxonName FROM TaxonName WHERE ParentNameURI = @URI",
 					new SqlParameter("@URI", Parents[i])).Rows)
 				{
-					if (!SubTaxa.ContainsKey(R[0].ToString()) && R[0].ToString() != URI)
+					if (!SubTaxa.ContainsKey(R[0].ToString()))
 					{
 						SubTaxa.Add(R[0].ToString(), R[1].ToString());
 						Parents.Add(R[0].ToString());

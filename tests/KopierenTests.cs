@@ -28,8 +28,8 @@ public class KopierenTests
 		Assert.NotEqual("2", Unit);
 		Assert.NotEqual("2", Specimen);
 		Assert.NotEqual("2", Event);
-		Assert.StartsWith("6432/3    +     Pulsatilla vulgaris", Support.Get<GroupBox>(F, "groupBoxDetails").Text);
-		Assert.EndsWith("(taxnr: 1001)", Support.Get<GroupBox>(F, "groupBoxDetails").Text);
+		Assert.StartsWith("6432/3 ", Support.Get<GroupBox>(F, "groupBoxDetails").Text);
+		Assert.EndsWith("Pulsatilla vulgaris  (taxnr: 1001)", Support.Get<GroupBox>(F, "groupBoxDetails").Text);
 		Assert.Equal("6432 / 3", Support.Get<TextBox>(F, "textBoxMTB").Text);
 		foreach (string[] T in new[] {
 			new[] { "CollectionEventLocalisation", "CollectionEventID" }, new[] { "CollectionEventProperty", "CollectionEventID" },

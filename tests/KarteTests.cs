@@ -26,7 +26,9 @@ public class KarteTests
 	[Fact]
 	public void MapShowsOneObjectPerFindWithQuadrantInTheKeptSymbolsAndColours()
 	{
-		File.Delete(new Karte().Setting());
+		string Setting = new Karte().Setting();
+		if (File.Exists(Setting))
+			File.Delete(Setting);
 		FormIxreZa F = Suche("Pulsatilla", true);
 		Assert.True(Support.Get<Button>(F, "buttonMapColor").Enabled);
 		Support.Dialog<FormMapSymbols>(() => Support.Call(F, "buttonMapColor_Click"), S =>

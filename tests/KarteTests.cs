@@ -63,6 +63,22 @@ public class KarteTests
 	}
 
 	[Fact]
+	public void WithoutSymbolsAndColoursBothQuestionsComeAndNoStillShowsTheMap()
+	{
+		string Setting = new Karte().Setting();
+		if (File.Exists(Setting))
+			File.Delete(Setting);
+		FormIxreZa F = Suche("Pulsatilla vulgaris", false);
+		int Asked = 0;
+		Support.Dialog<Form>(() => Support.Call(F, "buttonSpreadsheetMap_Click"), M => { Asked++; M.DialogResult = DialogResult.No; });
+		Assert.Equal(2, Asked);
+		FormGeography Map = Application.OpenForms.OfType<FormGeography>().Last();
+		Assert.Equal(3, Map.GeoObjects.Count);
+		Map.Close();
+		F.Close();
+	}
+
+	[Fact]
 	public void FindsWithoutQuadrantGiveNoMap()
 	{
 		FormIxreZa F = Suche("Pulsatilla vulgaris subsp. grandis", false);

@@ -303,12 +303,13 @@ namespace IxreZa
 		/// Fills Table with exactly the rows of the query on the connection in use; Timeout is the
 		/// command timeout in seconds, 0 for none. Errors reach the caller.
 		/// </summary>
-		public static void FillTableWithDefaultConnection(string SQL, int Timeout, DataTable Table)
+		public static void FillTableWithDefaultConnection(string SQL, int Timeout, DataTable Table, params SqlParameter[] Parameters)
 		{
 			Table.Clear();
 			using (SqlDataAdapter A = new SqlDataAdapter(SQL, ConnectionString(false, 0)))
 			{
 				A.SelectCommand.CommandTimeout = Timeout;
+				A.SelectCommand.Parameters.AddRange(Parameters);
 				A.Fill(Table);
 			}
 		}
@@ -358,11 +359,7 @@ namespace IxreZa
 			DataTable T = new DataTable();
 			try
 			{
-				using (SqlDataAdapter A = new SqlDataAdapter(SQL, ConnectionString(false, 0)))
-				{
-					A.SelectCommand.Parameters.AddRange(Parameters);
-					A.Fill(T);
-				}
+				FillTableWithDefaultConnection(SQL, 30, T, Parameters);
 			}
 			catch (Exception ex)
 			{

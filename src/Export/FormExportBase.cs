@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -47,9 +48,7 @@ namespace IxreZa.Export
 		{
 			DataTable T = (DataTable)this.dataGridView.DataSource;
 			StringBuilder S = new StringBuilder();
-			foreach (DataColumn C in T.Columns)
-				S.Append(C.Ordinal == 0 ? "" : "\t").Append(C.ColumnName);
-			S.AppendLine();
+			S.AppendLine(string.Join("\t", T.Columns.Cast<DataColumn>().Select(C => C.ColumnName)));
 			foreach (DataRow R in T.Rows)
 				S.AppendLine(string.Join("\t", R.ItemArray));
 			System.IO.File.WriteAllText(File, S.ToString(), Encoding.UTF8);

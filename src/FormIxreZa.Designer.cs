@@ -1584,7 +1584,6 @@ namespace IxreZa
 			this.groupBoxFalscheBestimmungKorrigieren.TabIndex = 4;
 			this.groupBoxFalscheBestimmungKorrigieren.TabStop = false;
 			this.groupBoxFalscheBestimmungKorrigieren.Text = "Falsche Bestimmung korrigieren (vorherige wird mit Status \"- = kommt hier nicht vor ...\" abgelegt)";
-			this.groupBoxFalscheBestimmungKorrigieren.Visible = false;
 			// 
 			// tableLayoutPanelFalscheBestimmungKorrigieren
 			// 

@@ -26,22 +26,6 @@ namespace IxreZa
 			if (Connection.ChangeDatabase())
 			{
 				this.initForm();
-				// A database whose name ends in "Test" is marked red. Any other database is marked
-				// green.
-				if (Connection.Database().EndsWith("Test"))
-				{
-					this.labelTest.Text = "Test-Datenbank";
-					this.labelTest.ForeColor = Color.Red;
-					this.labelTest.BackColor = Color.Pink;
-					this.toolTip.SetToolTip(this.labelTest, "Auf Produktiv-Datenbank wechseln");
-				}
-				else
-				{
-					this.labelTest.Text = "IxreZa";
-					this.labelTest.ForeColor = Color.DarkGreen;
-					this.labelTest.BackColor = Color.LightGreen;
-					this.toolTip.SetToolTip(this.labelTest, "Auf Test-Datenbank wechseln");
-				}
 			}
 		}
 
@@ -57,6 +41,23 @@ namespace IxreZa
 			Settings.ModuleName = "IxreZa";
 			Directories.Add("Karten");
 			WorkbenchResources.WorkbenchDirectory.CopyWorkbenchDirectory(Directories);
+
+			// A database whose name ends in "Test" is marked red. Any other database is marked
+			// green.
+			if (Connection.Database().EndsWith("Test"))
+			{
+				this.labelTest.Text = "Test-Datenbank";
+				this.labelTest.ForeColor = Color.Red;
+				this.labelTest.BackColor = Color.Pink;
+				this.toolTip.SetToolTip(this.labelTest, "Auf Produktiv-Datenbank wechseln");
+			}
+			else
+			{
+				this.labelTest.Text = "IxreZa";
+				this.labelTest.ForeColor = Color.DarkGreen;
+				this.labelTest.BackColor = Color.LightGreen;
+				this.toolTip.SetToolTip(this.labelTest, "Auf Test-Datenbank wechseln");
+			}
 
 			this.setTitle();
 			this.comboBoxProject.DataSource = Connection.dtProjectList();

@@ -20,6 +20,22 @@ public class StartTests
 	}
 
 	[Fact]
+	public void StartShowsTheDatabaseInUseAndTheCorrectionGroup()
+	{
+		FormIxreZa F = Support.Start();
+		Label L = Support.Get<Label>(F, "labelTest");
+		Assert.Equal("IxreZa", L.Text);
+		Assert.Equal(System.Drawing.Color.DarkGreen, L.ForeColor);
+		Assert.True(Support.Get<GroupBox>(F, "groupBoxFalscheBestimmungKorrigieren").Visible);
+		F.Close();
+		F = Support.Start(Database: Support.Test);
+		L = Support.Get<Label>(F, "labelTest");
+		Assert.Equal("Test-Datenbank", L.Text);
+		Assert.Equal(System.Drawing.Color.Red, L.ForeColor);
+		F.Close();
+	}
+
+	[Fact]
 	public void WrongPasswordIsRefusedAndCancelLeavesTheMainAreaDisabled()
 	{
 		Support.StoreLogin("admin", "falsch");

@@ -65,10 +65,9 @@ public class KarteTests
 	[Fact]
 	public void WithoutSymbolsAndColoursBothQuestionsComeAndNoStillShowsTheMap()
 	{
-		string Setting = new Karte().Setting();
-		if (File.Exists(Setting))
-			File.Delete(Setting);
+		// The start names the module, which the setting's folder depends on.
 		FormIxreZa F = Suche("Pulsatilla vulgaris", false);
+		File.Delete(new Karte().Setting());
 		int Asked = 0;
 		Support.Dialog<Form>(() => Support.Call(F, "buttonSpreadsheetMap_Click"), M => { Asked++; M.DialogResult = DialogResult.No; });
 		Assert.Equal(2, Asked);

@@ -324,14 +324,14 @@ namespace IxreZa
 				if (FundAnzeigen)
 				{
 					// The selected unit ID must be read before dataSetFund.Clear() and the list
-					// rebind below, or it is lost. It stays -1 if parsing fails.
-					Int32.TryParse(((DataRowView)this.listBoxTaxa.SelectedItem)["IdentificationUnitID"].ToString(), out ID);
+					// rebind below, or it is lost. It stays -1 if no row is selected.
+					Int32.TryParse((this.listBoxTaxa.SelectedItem as DataRowView)?["IdentificationUnitID"].ToString(), out ID);
 				}
 				this.dataSetFund.Clear();
 				this.groupBoxDetails.Text = "Fund";
 				DataRowView r = (DataRowView)this.comboBoxTaxon.SelectedItem;
 				// The old index is the fallback selection when the remembered unit is no longer in
-				// the new result.
+				// the new result and the new result still has a row there.
 				int Index = this.listBoxTaxa.SelectedIndex;
 				this._TaxaURIs = new List<string>();
 				// The second column of the selected taxon row is the starting URI. Every expansion
@@ -445,10 +445,16 @@ namespace IxreZa
 							break;
 						}
 					}
-					if (!found)
+					if (!found && Index < dt.Rows.Count)
 					{
 						this.listBoxTaxa.SelectedIndex = Index;
 					}
+				}
+				else if (dt.Rows.Count > 0)
+				{
+					// Binding selects the first find and shows it, but Mono's ListBox then loses
+					// that selection, so it is set again.
+					this.listBoxTaxa.SelectedIndex = 0;
 				}
 			}
 			catch (Exception ex)

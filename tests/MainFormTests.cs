@@ -125,13 +125,39 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void EntryRightAfterSearchReloadsTheListWithoutError()
+	{
+		// Project 2 of the test database: no other test changes its one find, unit 8.
+		FormIxreZa F = Support.Start(Database: Support.Test);
+		Support.ChooseProject(F, 2);
+		ListBox L = Support.Get<ListBox>(F, "listBoxTaxa");
+		Support.ChooseStatus(F, "comboBoxStatus", "+");
+		Suche(F, "Pulsatilla vulgaris");
+		// The first find is the one shown and the selected row.
+		Assert.Equal(0, L.SelectedIndex);
+		Assert.Equal("8", Connection.IdentificationUnitID());
+		// Its new status takes it out of the list filtered by '+': the reload selects nothing.
+		Support.ChooseStatus(F, "comboBoxStatusNeu", "2");
+		int Messages = 0;
+		Support.Dialog<Form>(() => Support.Call(F, "buttonStatusNeu_Click"), M => Messages++);
+		Assert.Equal(0, Messages);
+		Assert.Equal("2", Connection.ExecuteScalar("SELECT TOP 1 AnalysisResult FROM IdentificationUnitAnalysis WHERE AnalysisID = 2 AND IdentificationUnitID = 8 ORDER BY AnalysisNumber DESC"));
+		Assert.Empty(Liste(F));
+		Assert.Equal(-1, L.SelectedIndex);
+		// With no row selected the next entry reloads the list as well.
+		Support.Dialog<Form>(() => Support.Call(F, "buttonStatusNeu_Click"), M => Messages++);
+		Assert.Equal(0, Messages);
+		F.Close();
+	}
+
+	[Fact]
 	public void NewIdentificationAndStatusForCurrentAndSelectedFinds()
 	{
 		FormIxreZa F = Support.Start(Database: Support.Test);
 		Support.ChooseProject(F, 1);
 		Suche(F, "Pulsatilla vulgaris");
 		ListBox L = Support.Get<ListBox>(F, "listBoxTaxa");
-		L.SelectedIndex = 1;
+		Support.ClickRow(L, 1);
 		string Unit = Connection.IdentificationUnitID();
 		Support.ChooseTaxon(F, "comboBoxNewIdent", "Pulsatilla vulg", "Pulsatilla vulgaris");
 		Support.Get<TextBox>(F, "textBoxNewIdentNotes").Text = "am Fundort bestätigt";

@@ -102,6 +102,18 @@ static class Support
 		Call(F, Box + "_SelectionChangeCommitted", true);
 	}
 
+	/// <summary>
+	/// Clicks a row of a list as the user does, which selects that row alone.
+	/// </summary>
+	public static void ClickRow(ListBox L, int Row)
+	{
+		System.Drawing.Rectangle R = L.GetItemRectangle(Row);
+		MouseEventArgs E = new MouseEventArgs(MouseButtons.Left, 1, R.X + 5, R.Y + R.Height / 2, 0);
+		foreach (string Name in new[] { "OnMouseDown", "OnMouseUp" })
+			typeof(Control).GetMethod(Name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(L, new object[] { E });
+		Application.DoEvents();
+	}
+
 	public static void ChooseStatus(Form F, string Box, string Status)
 	{
 		ComboBox C = Get<ComboBox>(F, Box);

@@ -30,7 +30,7 @@ public class WorkbenchTests
 		Support.ChooseTaxon(F, "comboBoxTaxon", "Pulsatilla vulgaris", "Pulsatilla vulgaris");
 		Support.Call(F, "buttonSuche_Click");
 		ListBox L = Support.Get<ListBox>(F, "listBoxTaxa");
-		L.SelectedIndex = 1;
+		Support.ClickRow(L, 1);
 		Assert.Equal("2", Connection.IdentificationUnitID());
 		string Title = Support.Get<TextBox>(F, "textBoxReference").Text;
 		Assert.NotEqual("", Title);
@@ -43,7 +43,7 @@ public class WorkbenchTests
 		});
 		Assert.Equal(1, Shown);
 		// A find without a reference opens nothing.
-		L.SelectedIndex = 0;
+		Support.ClickRow(L, 0);
 		Support.Dialog<FormRemoteQuery>(() => Support.Call(F, "buttonSpecimenReference_Click"), R => Shown++);
 		Assert.Equal(1, Shown);
 		F.Close();

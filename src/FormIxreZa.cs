@@ -550,6 +550,17 @@ namespace IxreZa
 			" WHERE U.IdentificationUnitID =  " + Connection.IdentificationUnitID() + " ORDER BY CollectionSpecimenReference.ReferenceID",
 			this.dataSetFund.CollectionSpecimenReference, false);
 
+			// Mono's binding leaves a bound field as it was when its table gets no row, where .NET
+			// empties it, so the fields of each empty table are emptied here.
+			foreach (object S in this.components.Components)
+			{
+				if (S is BindingSource && ((BindingSource)S).Count == 0)
+				{
+					foreach (Binding B in ((BindingSource)S).CurrencyManager.Bindings)
+						B.Control.Text = "";
+				}
+			}
+
 			this.Cursor = Cursors.Default;
 		}
 

@@ -125,6 +125,23 @@ public class MainFormTests
 	}
 
 	[Fact]
+	public void FindAfterAnotherShowsNoneOfItsValues()
+	{
+		FormIxreZa F = Support.Start();
+		Support.ChooseProject(F, 1);
+		Suche(F, "Pulsatilla vulgaris");
+		ListBox L = Support.Get<ListBox>(F, "listBoxTaxa");
+		// Find 2 has literature, a toponym, a collection and statuses; find 3 has none of them.
+		Support.ClickRow(L, 1);
+		Assert.Equal("Herbarium Musterland", Support.Get<TextBox>(F, "textBoxSammlung").Text);
+		Support.ClickRow(L, 2);
+		Assert.Equal("3", Connection.IdentificationUnitID());
+		foreach (string Box in new[] { "textBoxReference", "textBoxToponym", "textBoxSammlung", "textBoxStatus1", "textBoxLastStatus", "textBoxAnmerkAktStatus" })
+			Assert.Equal("", Support.Get<TextBox>(F, Box).Text);
+		F.Close();
+	}
+
+	[Fact]
 	public void EntryRightAfterSearchReloadsTheListWithoutError()
 	{
 		// Project 2 of the test database: no other test changes its one find, unit 8.

@@ -66,6 +66,7 @@ namespace IxreZa
 
 			this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
 			this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
+			this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
             // The maintenance button is shown only to Administrator or db_owner roles.
             if (Connection.DatabaseRoles().Contains("Administrator") || Connection.DatabaseRoles().Contains("db_owner"))
             {
@@ -229,6 +230,7 @@ namespace IxreZa
 				Connection.setProjectID(P);
 				this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
 				this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
+				this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
 				this.setTitle();
 				// Clearing the source forces comboBoxTK_DropDown to reload the squares for the new
 				// project.
@@ -285,6 +287,7 @@ namespace IxreZa
 		private void ResetFund()
 		{
 			this.dataSetFund.Clear();
+			this.EmptyFieldsWithoutRow();
 			this.listBoxTaxa.DataSource = null;
 			this.groupBoxDetails.Text = "Fund";
 			if (this.comboBoxProject.SelectedIndex > -1 && this.comboBoxTaxon.SelectedIndex > -1)
@@ -328,6 +331,7 @@ namespace IxreZa
 					Int32.TryParse((this.listBoxTaxa.SelectedItem as DataRowView)?["IdentificationUnitID"].ToString(), out ID);
 				}
 				this.dataSetFund.Clear();
+				this.EmptyFieldsWithoutRow();
 				this.groupBoxDetails.Text = "Fund";
 				DataRowView r = (DataRowView)this.comboBoxTaxon.SelectedItem;
 				// The old index is the fallback selection when the remembered unit is no longer in
@@ -550,8 +554,17 @@ namespace IxreZa
 			" WHERE U.IdentificationUnitID =  " + Connection.IdentificationUnitID() + " ORDER BY CollectionSpecimenReference.ReferenceID",
 			this.dataSetFund.CollectionSpecimenReference, false);
 
-			// Mono's binding leaves a bound field as it was when its table gets no row, where .NET
-			// empties it, so the fields of each empty table are emptied here.
+			this.EmptyFieldsWithoutRow();
+
+			this.Cursor = Cursors.Default;
+		}
+
+		/// <summary>
+		/// Mono's binding leaves a bound field as it was when its table gets no row or loses its
+		/// rows, where .NET empties it, so the fields of each empty table are emptied here.
+		/// </summary>
+		private void EmptyFieldsWithoutRow()
+		{
 			foreach (object S in this.components.Components)
 			{
 				if (S is BindingSource && ((BindingSource)S).Count == 0)
@@ -560,8 +573,6 @@ namespace IxreZa
 						B.Control.Text = "";
 				}
 			}
-
-			this.Cursor = Cursors.Default;
 		}
 
 		private void listBoxTaxa_SelectedIndexChanged(object sender, EventArgs e)
@@ -600,6 +611,7 @@ namespace IxreZa
 				// connection state.
 				this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
 				this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
+				this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
 			}
 		}
 

@@ -51,9 +51,11 @@ public class MainFormTests
 		Support.ChooseProject(F, 2);
 		Assert.False(Support.Get<GroupBox>(F, "groupBoxNeueBestimmung").Enabled);
 		Assert.False(Support.Get<GroupBox>(F, "groupBoxNeuerStatus").Enabled);
+		Assert.False(Support.Get<GroupBox>(F, "groupBoxFalscheBestimmungKorrigieren").Enabled);
 		Assert.Contains("Projekt: Altdaten Herbar", F.Text);
 		Support.ChooseProject(F, 1);
 		Assert.True(Support.Get<GroupBox>(F, "groupBoxNeueBestimmung").Enabled);
+		Assert.True(Support.Get<GroupBox>(F, "groupBoxFalscheBestimmungKorrigieren").Enabled);
 		F.Close();
 	}
 
@@ -137,6 +139,21 @@ public class MainFormTests
 		Support.ClickRow(L, 2);
 		Assert.Equal("3", Connection.IdentificationUnitID());
 		foreach (string Box in new[] { "textBoxReference", "textBoxToponym", "textBoxSammlung", "textBoxStatus1", "textBoxLastStatus", "textBoxAnmerkAktStatus" })
+			Assert.Equal("", Support.Get<TextBox>(F, Box).Text);
+		F.Close();
+	}
+
+	[Fact]
+	public void CriterionChangeEmptiesTheDetails()
+	{
+		FormIxreZa F = Support.Start();
+		Support.ChooseProject(F, 1);
+		Suche(F, "Pulsatilla vulgaris");
+		Support.ClickRow(Support.Get<ListBox>(F, "listBoxTaxa"), 1);
+		Assert.Equal("Herbarium Musterland", Support.Get<TextBox>(F, "textBoxSammlung").Text);
+		Support.Get<CheckBox>(F, "checkBoxHierarchy").Checked = true;
+		Assert.Empty(Liste(F));
+		foreach (string Box in new[] { "textBoxReference", "textBoxToponym", "textBoxSammlung", "textBoxStatus1", "textBoxLastStatus" })
 			Assert.Equal("", Support.Get<TextBox>(F, Box).Text);
 		F.Close();
 	}

@@ -315,15 +315,16 @@ namespace IxreZa
 		}
 
 		/// <summary>
-		/// Runs the statements; false when they fail.
+		/// Runs the statements with their parameters; false when they fail.
 		/// </summary>
-		public static bool ExecuteSQL(string SQL)
+		public static bool ExecuteSQL(string SQL, params SqlParameter[] Parameters)
 		{
 			try
 			{
 				using (SqlConnection C = new SqlConnection(ConnectionString(false, 0)))
 				using (SqlCommand Command = new SqlCommand(SQL, C))
 				{
+					Command.Parameters.AddRange(Parameters);
 					C.Open();
 					Command.ExecuteNonQuery();
 				}
@@ -335,9 +336,9 @@ namespace IxreZa
 			}
 		}
 
-		public static string ExecuteScalar(string SQL)
+		public static string ExecuteScalar(string SQL, params SqlParameter[] Parameters)
 		{
-			return Scalar(SQL);
+			return Scalar(SQL, Parameters);
 		}
 
 		/// <summary>

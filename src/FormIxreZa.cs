@@ -26,6 +26,8 @@ namespace IxreZa
 			if (Connection.ChangeDatabase())
 			{
 				this.initForm();
+				// The finds in the list belong to the other database.
+				this.ResetFund();
 			}
 		}
 
@@ -290,6 +292,7 @@ namespace IxreZa
 			this.EmptyFieldsWithoutRow();
 			this.listBoxTaxa.DataSource = null;
 			this.groupBoxDetails.Text = "Fund";
+			this.buttonSpreadsheetMap.Enabled = false;
 			if (this.comboBoxProject.SelectedIndex > -1 && this.comboBoxTaxon.SelectedIndex > -1)
 			{
 				this.buttonSuche.Enabled = true;
@@ -633,6 +636,11 @@ namespace IxreZa
 				MessageBox.Show("Bitte ein Taxon aus der Liste wählen");
 				return;
 			}
+			if (this.listBoxTaxa.SelectedItem == null)
+			{
+				MessageBox.Show("Kein Fund ausgewählt");
+				return;
+			}
 
 			// The list is reloaded afterwards and the edited unit stays selected.
 			this.NeueBestimmung(Connection.IdentificationUnitID(), (DataRowView)this.comboBoxNewIdent.SelectedItem, this.textBoxNewIdentNotes.Text);
@@ -716,6 +724,11 @@ namespace IxreZa
 				MessageBox.Show("Bitte einen Status aus der Liste auswählen");
 				return;
 			}
+			if (this.listBoxTaxa.SelectedItem == null)
+			{
+				MessageBox.Show("Kein Fund ausgewählt");
+				return;
+			}
 
 			this.NeuerStatus(Connection.IdentificationUnitID(), this.comboBoxStatusNeu.Text, this.textBoxStatusNeuNotes.Text);
 			this.Suchen(true);
@@ -755,12 +768,12 @@ namespace IxreZa
 				Notes += "; " + UserNotes;
 			}
 			// The next AnalysisNumber is the first character of the highest existing number, moved
-			// up by one. With no status, '1' is set and then raised to '2'. '3' becomes '4', '9'
+			// up by one. With no status, '0' is set and then raised to '1'. '3' becomes '4', '9'
 			// becomes 'A', and 'A' becomes 'B'. The order is by string, so 'A' sorts after '9'.
 			string SQL = "DECLARE @UnitID int; set @UnitID = " + UnitID + "; " +
 			"DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); " +
 			"DECLARE @Nr varchar(10); set @Nr = (select TOP 1 SUBSTRING(AnalysisNumber, 1, 1) from IdentificationUnitAnalysis where IdentificationUnitID = @UnitID and AnalysisID = 2 order by AnalysisNumber desc); " +
-			" if (@Nr is null) begin set @Nr = '1'; end;" +
+			" if (@Nr is null) begin set @Nr = '0'; end;" +
 			" if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; " +
 			"INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) " +
 			"VALUES(@ID, @UnitID, 2, @Nr" +
@@ -826,9 +839,9 @@ namespace IxreZa
             // AverageYear uses whichever year exists, or the integer mean of both: 2010 and 2014
             // give 2012, and 2010 and 2013 give 2011. TK25_Quad is Location1, "/" and the first
             // character of Location2, and it is NULL when Location2 is empty. The EXISTS clauses
-            // keep only the agent with the lowest sequence and name, the identification with the
-            // highest sequence and the analysis with the highest AnalysisNumber, compared as
-            // strings.
+            // keep only the agent with the lowest sequence (the first name of those), the
+            // identification with the highest sequence and the analysis with the highest
+            // AnalysisNumber, compared as strings.
             string sql = @"SELECT 
 DISTINCT 
 CAST(CAST(CASE WHEN [A1_E].[CollectionEndYear] IS NULL THEN [A1_E].[CollectionYear] ELSE CASE WHEN [A1_E].[CollectionYear] IS NULL THEN [A1_E].[CollectionEndYear] ELSE ([A1_E].[CollectionYear] + [A1_E].[CollectionEndYear]) / 2 END END AS INT) AS varchar(4)) AS [AverageYear], 
@@ -858,7 +871,7 @@ AND
 exists
 (select *
 from [CollectionAgent] F
-where D1_A.CollectionSpecimenID = F.CollectionSpecimenID
+where D1_A.CollectionSpecimenID = F.CollectionSpecimenID and F.CollectorsSequence <= D1_A.CollectorsSequence
 group by F.CollectionSpecimenID
 	having D1_A.CollectorsSequence = min(f.CollectorsSequence) and D1_A.CollectorsName = min(f.CollectorsName)
 )
@@ -1053,6 +1066,12 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID().ToString() +
                 return;
             }
 
+            if (this.listBoxTaxa.SelectedItem == null)
+            {
+                MessageBox.Show("Kein Fund ausgewählt");
+                return;
+            }
+
             // The list is refreshed only when the correction reports success.
             bool newIDandStatus = FalscheBestimmungKorrigieren(Connection.IdentificationUnitID());
             if (newIDandStatus)
@@ -1114,8 +1133,8 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID().ToString() +
 			if (MessageBox.Show("Wollen sie den aktuellen Datensatz kopieren?", "Kopie anlegen", MessageBoxButtons.OKCancel) == DialogResult.OK)
 			{
 				int unitID;
-				// An empty or non-numeric current unit means nothing is selected.
-				if (Int32.TryParse(Connection.IdentificationUnitID(), out unitID))
+				// No selected row or a non-numeric current unit means nothing is selected.
+				if (this.listBoxTaxa.SelectedItem != null && Int32.TryParse(Connection.IdentificationUnitID(), out unitID))
 				{
 					FormKopieren f = new FormKopieren(unitID);
 					f.ShowDialog();

@@ -51,9 +51,9 @@ namespace IxreZa
             bool OK = false;
             // The steps run in this order because each one needs the new key made by an earlier
             // step. The event ID is needed by locality, property and specimen. The specimen ID is
-            // needed by project, agent and unit. The unit ID is needed by identification,
-            // reference and analysis. The && chain stops at the first step that returns false, and
-            // rows already inserted are left in place.
+            // needed by project, agent and unit. The unit ID is needed by part, identification,
+            // reference and analysis, and the part ID by analysis. The && chain stops at the first
+            // step that returns false, and rows already inserted are left in place.
             if (this.CopyEvent()
                 && this.CopyLocality()
                 && this.CopyProperty()
@@ -61,6 +61,7 @@ namespace IxreZa
                 && this.CopyProject()
                 && this.CopyAgent()
                 && this.CopyUnit()
+                && this.CopyPart()
                 && this.CopyIdentification()
                 && this.CopyReference())
                 OK = this.CopyAnalysis();
@@ -178,9 +179,29 @@ namespace IxreZa
         }
 
         /// <summary>
+        /// Copies the specimen part that holds the original unit to the new specimen, keeps the new
+        /// key in _SpecimenPartID and places the new unit in it. A unit in no part has none to copy.
+        /// </summary>
+        private bool CopyPart()
+        {
+            if (!int.TryParse(Connection.ExecuteScalar("SELECT TOP 1 SpecimenPartID FROM IdentificationUnitInPart " +
+                "WHERE CollectionSpecimenID = @OriSpecimenID AND IdentificationUnitID = @OriUnitID ORDER BY SpecimenPartID",
+                new SqlParameter("@OriSpecimenID", this._OriCollectionSpecimenID), new SqlParameter("@OriUnitID", this._OriIdentificationUnitID)),
+                out this._OriSpecimenPartID))
+                return true;
+            return int.TryParse(Connection.ExecuteScalar("INSERT INTO CollectionSpecimenPart (CollectionSpecimenID, CollectionID) " +
+                "SELECT @SpecimenID, CollectionID FROM CollectionSpecimenPart WHERE SpecimenPartID = @OriPartID; SELECT SCOPE_IDENTITY() AS [SCOPE_IDENTITY];",
+                new SqlParameter("@SpecimenID", this._CollectionSpecimenID), new SqlParameter("@OriPartID", this._OriSpecimenPartID)),
+                out this._SpecimenPartID)
+                && Connection.ExecuteSQL("INSERT INTO IdentificationUnitInPart (CollectionSpecimenID, IdentificationUnitID, SpecimenPartID) " +
+                "VALUES (@SpecimenID, @UnitID, @PartID)", new SqlParameter("@SpecimenID", this._CollectionSpecimenID),
+                new SqlParameter("@UnitID", this._IdentificationUnitID), new SqlParameter("@PartID", this._SpecimenPartID));
+        }
+
+        /// <summary>
         /// References tied to no unit are copied as specimen-level references. Those tied to the
-        /// original unit are moved onto the new unit. SpecimenPartID is set to NULL because the
-        /// specimen parts are not copied.
+        /// original unit are moved onto the new unit. SpecimenPartID is set to NULL, so a copied
+        /// reference is tied to no specimen part.
         /// </summary>
         private bool CopyReference()
         {
@@ -217,8 +238,9 @@ namespace IxreZa
             " ,[AnalysisID],[AnalysisNumber],[AnalysisResult],[ExternalAnalysisURI],[ResponsibleName],[ResponsibleAgentURI],[AnalysisDate] " +
             ",[SpecimenPartID],[Notes]) " +
             " SELECT " + this._CollectionSpecimenID.ToString() + ", " + this._IdentificationUnitID.ToString() + " , I.AnalysisID, I.AnalysisNumber, I.AnalysisResult, I.ExternalAnalysisURI, " +
-            " I.ResponsibleName, I.ResponsibleAgentURI, I.AnalysisDate , I.SpecimenPartID, I.Notes " +
-            " FROM IdentificationUnitAnalysis I WHERE I.IdentificationUnitID = " + this._OriIdentificationUnitID.ToString() + "AND I.CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString());
+            " I.ResponsibleName, I.ResponsibleAgentURI, I.AnalysisDate , CASE WHEN I.SpecimenPartID = @OriPartID THEN @PartID END, I.Notes " +
+            " FROM IdentificationUnitAnalysis I WHERE I.IdentificationUnitID = " + this._OriIdentificationUnitID.ToString() + "AND I.CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString(),
+            new SqlParameter("@OriPartID", this._OriSpecimenPartID), new SqlParameter("@PartID", this._SpecimenPartID));
         }
 
         /// <summary>
@@ -552,7 +574,7 @@ namespace IxreZa
             Connection.ExecuteSQL("DECLARE @UnitID int; set @UnitID = " + UnitID +
                 "; DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); " +
                 "DECLARE @Nr varchar(10); set @Nr = (select TOP 1 SUBSTRING(AnalysisNumber, 1, 1) from IdentificationUnitAnalysis where IdentificationUnitID = @UnitID and AnalysisID = 2 order by AnalysisNumber desc);  " +
-                "if (@Nr is null) begin set @Nr = '1'; end; " +
+                "if (@Nr is null) begin set @Nr = '0'; end; " +
                 "if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; " +
                 "INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) " +
                 "VALUES(@ID, @UnitID, 2, @Nr, N'" + this.comboBoxStatusNeu.Text.Replace("'", "''") + "', '" + Connection.UserName().Replace("'", "''") + "', convert(nvarchar(10), GETDATE(), 23), N'" + Notes.Replace("'", "''") + "') "
@@ -601,6 +623,7 @@ namespace IxreZa
                     if (RR.Length > 0)
                         this.textBoxMTB.Text = RR[0]["Location1"].ToString() + " / " + RR[0]["Location2"].ToString();
                 }
+                F.Dispose();
             }
         }
 

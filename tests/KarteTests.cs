@@ -51,6 +51,7 @@ public class KarteTests
 		Assert.Equal("", Find3.Symbol);
 		Assert.All(Map.GeoObjects.Where(G => G.Key.StartsWith("6432")), G => Assert.Equal("Kreis", G.Symbol));
 		Assert.Contains("Letzte Bestimmung des Taxon       Pulsatilla vulgaris", Find3.Details);
+		Assert.Contains("Kartierer            Schneider, Maria", Find3.Details);
 		int Year = int.Parse(Connection.ExecuteScalar("SELECT CollectionYear FROM CollectionEvent WHERE CollectionEventID = 3"));
 		Assert.Equal((Year >= 2000 ? Color.Blue : Year >= 1980 ? Color.Red : Color.Empty).ToArgb(), Find3.Color.ToArgb());
 		Map.Close();
@@ -59,6 +60,10 @@ public class KarteTests
 		FormMapLegend Legend = Application.OpenForms.OfType<FormMapLegend>().Last();
 		Assert.Equal(new[] { "+  Kreis", "D  Quadrat" }, Legend.SymbolLines);
 		Legend.Close();
+
+		// Another criterion: no map until the search runs again.
+		Support.Get<CheckBox>(F, "checkBoxHierarchy").Checked = false;
+		Assert.False(Support.Get<Button>(F, "buttonSpreadsheetMap").Enabled);
 		F.Close();
 	}
 

@@ -35,12 +35,16 @@ public class KopierenTests
 			new[] { "CollectionEventLocalisation", "CollectionEventID" }, new[] { "CollectionEventProperty", "CollectionEventID" },
 			new[] { "CollectionProject", "CollectionSpecimenID" }, new[] { "CollectionAgent", "CollectionSpecimenID" },
 			new[] { "Identification", "IdentificationUnitID" }, new[] { "CollectionSpecimenReference", "CollectionSpecimenID" },
-			new[] { "IdentificationUnitAnalysis", "IdentificationUnitID" } })
+			new[] { "IdentificationUnitAnalysis", "IdentificationUnitID" }, new[] { "IdentificationUnitInPart", "IdentificationUnitID" } })
 		{
 			string Copy = T[1] == "CollectionEventID" ? Event : T[1] == "CollectionSpecimenID" ? Specimen : Unit;
 			Assert.Equal(Count(T[0], T[1] + " = 2"), Count(T[0], T[1] + " = " + Copy));
 		}
 		Assert.Equal(Before + 1, Connection.Funde(null, "", "").Rows.Count);
+		// The copy lies in a copy of the original's part, and its status tied to that part follows.
+		Assert.Equal("Herbarium Musterland", Support.Get<TextBox>(F, "textBoxSammlung").Text);
+		Assert.Equal("1", Count("IdentificationUnitAnalysis A INNER JOIN CollectionSpecimenPart P ON P.SpecimenPartID = A.SpecimenPartID",
+			"P.CollectionSpecimenID = " + Specimen + " AND A.IdentificationUnitID = " + Unit));
 
 		// In the copy: a new identification and a new status show at once.
 		Support.ChooseTaxon(F, "comboBoxNewIdent", "Pulsatilla prat", "Pulsatilla pratensis");

@@ -31,8 +31,11 @@ public class MainFormTests
 	public void LabelTestSwitchesBetweenTestAndProductionDatabase()
 	{
 		FormIxreZa F = Support.Start();
+		Support.ChooseProject(F, 1);
+		Suche(F, "Pulsatilla vulgaris");
 		Label L = Support.Get<Label>(F, "labelTest");
 		Support.Call(F, "labelTest_Click");
+		Assert.Empty(Liste(F));
 		Assert.Equal(Support.Test, Connection.Database());
 		Assert.Equal("Test-Datenbank", L.Text);
 		Assert.Equal(Color.Red, L.ForeColor);
@@ -178,9 +181,11 @@ public class MainFormTests
 		Assert.Equal("2", Connection.ExecuteScalar("SELECT TOP 1 AnalysisResult FROM IdentificationUnitAnalysis WHERE AnalysisID = 2 AND IdentificationUnitID = 8 ORDER BY AnalysisNumber DESC"));
 		Assert.Empty(Liste(F));
 		Assert.Equal(-1, L.SelectedIndex);
-		// With no row selected the next entry reloads the list as well.
+		// With no row selected the next entry is refused: find 8 is no longer shown.
+		string Statuses = Connection.ExecuteScalar("SELECT COUNT(*) FROM IdentificationUnitAnalysis WHERE IdentificationUnitID = 8");
 		Support.Dialog<Form>(() => Support.Call(F, "buttonStatusNeu_Click"), M => Messages++);
-		Assert.Equal(0, Messages);
+		Assert.Equal(1, Messages);
+		Assert.Equal(Statuses, Connection.ExecuteScalar("SELECT COUNT(*) FROM IdentificationUnitAnalysis WHERE IdentificationUnitID = 8"));
 		F.Close();
 	}
 

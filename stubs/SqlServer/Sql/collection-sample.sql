@@ -65,7 +65,7 @@ INSERT INTO IdentificationUnitInPart (CollectionSpecimenID, IdentificationUnitID
 INSERT INTO CollectionProject (CollectionSpecimenID, ProjectID) VALUES (1, 1), (2, 1), (3, 1), (4, 1), (5, 1), (6, 1), (7, 1), (8, 2);
 
 INSERT INTO CollectionAgent (CollectionSpecimenID, CollectorsName, CollectorsSequence) VALUES
- (1, 'Berger, Anna', 1), (1, 'Hoffmann, Klaus', 2), (2, 'Hoffmann, Klaus', 1), (3, 'Schneider, Maria', 1),
+ (1, 'Berger, Anna', 1), (1, 'Hoffmann, Klaus', 2), (2, 'Hoffmann, Klaus', 1), (3, 'Schneider, Maria', 1), (3, 'Albrecht, Eva', 2),
  (4, 'Berger, Anna', 1), (4, 'Wagner, Peter', 2), (5, 'Wagner, Peter', 1), (6, 'Schneider, Maria', 1),
  (7, 'Berger, Anna', 1), (8, 'Krüger, Otto', 1);
 
@@ -89,12 +89,13 @@ INSERT INTO Identification (CollectionSpecimenID, IdentificationUnitID, Identifi
 INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) VALUES
  (1, 1, 2, '2', 'D', 'Berger, Anna', '2009-11-03', 'Erstbewertung'),
  (1, 1, 2, '3', '+', 'Hoffmann, Klaus', '2010-02-11', 'nach Nachbestimmung bestätigt'),
- (2, 2, 2, '2', '+', 'Hoffmann, Klaus', '2009-11-03', NULL),
  (4, 4, 2, '2', 'D', 'Berger, Anna', '2009-11-03', NULL),
  (5, 5, 2, '2', '+', 'Wagner, Peter', '2009-11-03', NULL),
  (6, 6, 2, '2', '2', 'Schneider, Maria', '2012-01-20', NULL),
  (7, 7, 2, '2', '+', 'Berger, Anna', '2019-01-15', NULL),
  (8, 8, 2, '2', '+', 'Krüger, Otto', '2009-11-03', NULL);
+INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, SpecimenPartID) VALUES
+ (2, 2, 2, '2', '+', 'Hoffmann, Klaus', '2009-11-03', 1);
 
 INSERT INTO CollectionSpecimenReference (ReferenceID, CollectionSpecimenID, ReferenceTitle, ReferenceURI, IdentificationUnitID, ReferenceDetails, ResponsibleName) VALUES
  (1, 2, 'Zur Verbreitung der Küchenschellen (Pulsatilla) in den Kalkmagerrasen des Musterlandes',

@@ -14,9 +14,10 @@
 --     P2000 Primula veris.
 --   Eight finds; event, specimen and unit IDs 1..8 are equal per find (TK25 sheet/quadrant, last name, status):
 --     1 project 1, 6432/1, Pulsatilla pratensis then Pulsatilla vulgaris, statuses '2' = D, '3' = +
---     2 project 1, 6432/3, Pulsatilla vulgaris, '2' = +, a literature reference (RefID 1), an event
---       property, a toponym, a collection (Herbarium Musterland), every copied table has rows for it
---     3 project 1, 6533/2, Pulsatilla vulgaris, no status
+--     2 project 1, 6432/3, Pulsatilla vulgaris, '2' = + (tied to its part), a literature reference
+--       (RefID 1), an event property, a toponym, a collection (Herbarium Musterland) through its
+--       specimen part, every copied table has rows for it
+--     3 project 1, 6533/2, Pulsatilla vulgaris, no status, first collector Schneider then Albrecht
 --     4 project 1, 6533 without quadrant, Pulsatilla vulgaris subsp. grandis, '2' = D
 --     5 project 1, 6432/1, Pulsatilla pratensis, '2' = +
 --     6 project 1, 6434/4, Anemone pratensis, '2' = 2

@@ -232,6 +232,10 @@ namespace IxreZa
                 "FROM Identification WHERE Identification.CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString() + " AND Identification.IdentificationUnitID = " + this._OriIdentificationUnitID.ToString());
         }
 
+        /// <summary>
+        /// An analysis tied to the part that CopyPart copied is tied to the copy; a link to any
+        /// other part is left empty.
+        /// </summary>
         private bool CopyAnalysis()
         {
             return Connection.ExecuteSQL("	INSERT INTO [dbo].[IdentificationUnitAnalysis] ([CollectionSpecimenID],[IdentificationUnitID] " +

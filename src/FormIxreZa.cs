@@ -905,7 +905,7 @@ group by L.CollectionSpecimenID, L.IdentificationUnitID, L.AnalysisID
 AND [E2_UA].[AnalysisID] = '2'
 
 
-WHERE [C1_P].[ProjectID] = " + Connection.ProjectID().ToString() + 
+WHERE [C1_P].[ProjectID] = " + Connection.ProjectID() + 
 " AND [E1_IL].[NameURI] IN (" + TaxonURIList + ") ";
 
             if (this.comboBoxTK.Text != null && this.comboBoxTK.Text.Length > 0)

@@ -34,8 +34,8 @@ namespace IxreZa
             this._OriIdentificationUnitID = ID;
             // The first lookup finds the specimen and the second finds its event. Both must parse
             // before anything is copied.
-            if (int.TryParse(Connection.ExecuteScalar("SELECT CollectionSpecimenID FROM IdentificationUnit WHERE IdentificationUnitID = " + this._OriIdentificationUnitID.ToString()).ToString(), out this._OriCollectionSpecimenID)
-                && int.TryParse(Connection.ExecuteScalar("SELECT CollectionEventID FROM CollectionSpecimen WHERE CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString()).ToString(), out this._OriCollectionEventID)
+            if (int.TryParse(Connection.ExecuteScalar("SELECT CollectionSpecimenID FROM IdentificationUnit WHERE IdentificationUnitID = " + this._OriIdentificationUnitID.ToString()), out this._OriCollectionSpecimenID)
+                && int.TryParse(Connection.ExecuteScalar("SELECT CollectionEventID FROM CollectionSpecimen WHERE CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString()), out this._OriCollectionEventID)
                 && this.CopyData())
                 this.FillFund();
             this.initForm();
@@ -85,7 +85,7 @@ namespace IxreZa
                 "CollectionEndDay, CollectionEndMonth, CollectionEndYear, CollectionDateCategory, CollectionTime, CollectionTimeSpan, " +
                 "LocalityDescription, HabitatDescription, ReferenceTitle, ReferenceURI, CollectingMethod, Notes, CountryCache, " +
                 "DataWithholdingReason, DataWithholdingReasonDate " +
-                "FROM CollectionEvent WHERE CollectionEventID = " + this._OriCollectionEventID.ToString() + "; SELECT SCOPE_IDENTITY() AS[SCOPE_IDENTITY];").ToString()
+                "FROM CollectionEvent WHERE CollectionEventID = " + this._OriCollectionEventID.ToString() + "; SELECT SCOPE_IDENTITY() AS[SCOPE_IDENTITY];")
                 ,
                 out this._CollectionEventID);
 
@@ -133,7 +133,7 @@ namespace IxreZa
                 "AccessionYear, AccessionDateSupplement, AccessionDateCategory, DepositorsName, " +
                 "DepositorsAgentURI, DepositorsAccessionNumber, LabelTitle, LabelType, LabelTranscriptionState, LabelTranscriptionNotes, " +
                 "ExsiccataURI, ExsiccataAbbreviation, OriginalNotes, AdditionalNotes, InternalNotes, Problems, DataWithholdingReason  " +
-                "FROM CollectionSpecimen WHERE CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString() + "; SELECT SCOPE_IDENTITY() AS[SCOPE_IDENTITY]; ").ToString(),
+                "FROM CollectionSpecimen WHERE CollectionSpecimenID = " + this._OriCollectionSpecimenID.ToString() + "; SELECT SCOPE_IDENTITY() AS[SCOPE_IDENTITY]; "),
                 out this._CollectionSpecimenID);
         }
 

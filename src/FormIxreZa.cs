@@ -942,9 +942,9 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID() +
 				// These indexes follow the column order of the SELECT in DtMap: 0 is AverageYear,
 				// 4 is TK25_Quad and 11 is letzter_Status. Reordering those columns moves the
 				// map's meaning.
-				int SpeziesColumn = 4;
+				int TK25QuadColumn = 4;
 				int StatusColumn = 11;
-				int ErsteBestimmungColumn = 0;
+				int AverageYearColumn = 0;
 
 				karte.Sheet().SetDT(this.DtMap());
 
@@ -958,7 +958,7 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID() +
 				DicLegend.Add("Projekt", "Projekt                           ");
 				DicLegend.Add("Bemerkung", "Bemerkung                             ");
 
-				List<WpfSamplingPlotPage.GeoObject> GeoObjects = karte.Map().GeoObjectsFiltered(DataSetColumn, SpeziesColumn, StatusColumn, ErsteBestimmungColumn, karte.Sheet(), true,
+				List<WpfSamplingPlotPage.GeoObject> GeoObjects = karte.Map().GeoObjectsFiltered(DataSetColumn, TK25QuadColumn, StatusColumn, AverageYearColumn, karte.Sheet(), true,
 					DiversityWorkbench.Spreadsheet.Map.MapType.Symbols, DicLegend);
 				if (GeoObjects.Count == 0)
 				{

@@ -169,8 +169,7 @@ namespace IxreZa
 					// Size 8 is turned into 8.25, the size the designer uses, so the smallest
 					// setting matches the default layout.
 					if (FS == 8f) FS = 8.25f;
-					Font FNEW = new Font(F.FontFamily, FS, F.Style);
-					C.Font = FNEW;
+					C.Font = new Font(F.FontFamily, FS, F.Style);
 				}
 				catch (Exception ex)
 				{ }
@@ -1073,8 +1072,7 @@ WHERE [C1_P].[ProjectID] = " + Connection.ProjectID() +
             }
 
             // The list is refreshed only when the correction reports success.
-            bool newIDandStatus = FalscheBestimmungKorrigieren(Connection.IdentificationUnitID());
-            if (newIDandStatus)
+            if (FalscheBestimmungKorrigieren(Connection.IdentificationUnitID()))
             {
 				Suchen(true);
 			}

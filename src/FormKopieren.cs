@@ -444,8 +444,7 @@ namespace IxreZa
                     float size = Properties.Settings.Default.FontSize;
                     if (size == 8F)
                         size = 8.25F;
-                    System.Drawing.Font FNew = new System.Drawing.Font(F.FontFamily, size, F.Style);
-                    C.Font = FNew;
+                    C.Font = new System.Drawing.Font(F.FontFamily, size, F.Style);
                 }
                 catch (System.Exception)
                 {
@@ -520,8 +519,7 @@ namespace IxreZa
 
         private void comboBoxNewIdent_DropDown(object sender, EventArgs e)
         {
-            DataTable TaxaTab = Connection.Taxa(comboBoxNewIdent.Text);
-            this.comboBoxNewIdent.DataSource = TaxaTab;
+            this.comboBoxNewIdent.DataSource = Connection.Taxa(comboBoxNewIdent.Text);
             this.comboBoxNewIdent.DisplayMember = "TaxonName";
             this.comboBoxNewIdent.ValueMember = "NameURI";
         }

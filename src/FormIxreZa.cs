@@ -66,9 +66,7 @@ namespace IxreZa
 			this.comboBoxProject.DisplayMember = "Project";
 			this.comboBoxProject.ValueMember = "ProjectID";
 
-			this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
-			this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
-			this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
+			this.EnableEditGroups();
             // The maintenance button is shown only to Administrator or db_owner roles.
             if (Connection.DatabaseRoles().Contains("Administrator") || Connection.DatabaseRoles().Contains("db_owner"))
             {
@@ -97,6 +95,17 @@ namespace IxreZa
 				"   Benutzer: " + Connection.UserName() +
 				"   Projekt: " + Connection.Project() +
 				"   Version: " + Application.ProductVersion;
+		}
+
+		/// <summary>
+		/// The three edit groups are enabled only when the chosen project may be written.
+		/// </summary>
+		private void EnableEditGroups()
+		{
+			bool Writable = !Connection.IsReadOnly();
+			this.groupBoxNeueBestimmung.Enabled = Writable;
+			this.groupBoxNeuerStatus.Enabled = Writable;
+			this.groupBoxFalscheBestimmungKorrigieren.Enabled = Writable;
 		}
 
 		private void FormIxreZa_Load(object sender, EventArgs e)
@@ -229,9 +238,7 @@ namespace IxreZa
 			if (Int32.TryParse(((DataRowView)this.comboBoxProject.SelectedItem)["ProjectID"].ToString(), out P))
 			{
 				Connection.setProjectID(P);
-				this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
-				this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
-				this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
+				this.EnableEditGroups();
 				this.setTitle();
 				// Clearing the source forces comboBoxTK_DropDown to reload the squares for the new
 				// project.
@@ -611,9 +618,7 @@ namespace IxreZa
 				}
 				// This is refreshed on every selection because IsReadOnly depends on the
 				// connection state.
-				this.groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
-				this.groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
-				this.groupBoxFalscheBestimmungKorrigieren.Enabled = !Connection.IsReadOnly();
+				this.EnableEditGroups();
 			}
 		}
 

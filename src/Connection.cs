@@ -159,7 +159,7 @@ namespace IxreZa
 		public static void setProjectID(int ProjectID)
 		{
 			_ProjectID = ProjectID;
-			_Project = Scalar("SELECT Project FROM ProjectProxy WHERE ProjectID = @ProjectID", new SqlParameter("@ProjectID", ProjectID));
+			_Project = ExecuteScalar("SELECT Project FROM ProjectProxy WHERE ProjectID = @ProjectID", new SqlParameter("@ProjectID", ProjectID));
 			_IdentificationUnitID = "";
 			_CollectionEventID = "";
 		}
@@ -179,7 +179,7 @@ namespace IxreZa
 		/// </summary>
 		public static bool IsReadOnly()
 		{
-			return Scalar("SELECT U.ReadOnly FROM ProjectUser U WHERE U.LoginName = USER_NAME() AND U.ProjectID = @ProjectID",
+			return ExecuteScalar("SELECT U.ReadOnly FROM ProjectUser U WHERE U.LoginName = USER_NAME() AND U.ProjectID = @ProjectID",
 				new SqlParameter("@ProjectID", _ProjectID)) == true.ToString();
 		}
 
@@ -263,7 +263,7 @@ namespace IxreZa
 		public static void setUnitID(int IdentificationUnitID)
 		{
 			_IdentificationUnitID = IdentificationUnitID.ToString();
-			_CollectionEventID = Scalar("SELECT S.CollectionEventID FROM CollectionSpecimen S " +
+			_CollectionEventID = ExecuteScalar("SELECT S.CollectionEventID FROM CollectionSpecimen S " +
 				"INNER JOIN IdentificationUnit U ON U.CollectionSpecimenID = S.CollectionSpecimenID " +
 				"WHERE U.IdentificationUnitID = @ID", new SqlParameter("@ID", IdentificationUnitID));
 		}
@@ -336,15 +336,10 @@ namespace IxreZa
 			}
 		}
 
-		public static string ExecuteScalar(string SQL, params SqlParameter[] Parameters)
-		{
-			return Scalar(SQL, Parameters);
-		}
-
 		/// <summary>
 		/// The first value of the first row as text, "" when there is none or the query fails.
 		/// </summary>
-		internal static string Scalar(string SQL, params SqlParameter[] Parameters)
+		public static string ExecuteScalar(string SQL, params SqlParameter[] Parameters)
 		{
 			DataTable T = Select(SQL, Parameters);
 			if (T.Rows.Count == 0 || T.Columns.Count == 0)
